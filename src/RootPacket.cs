@@ -4,6 +4,7 @@ namespace com.teldatia.game.protobuf
   using ProtoBuf;
   using ProtoBuf.Meta;
 
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RootPacket")]
 	public partial class RootPacket : global::ProtoBuf.IExtensible
 	{
     /// <summary>
@@ -25,7 +26,7 @@ namespace com.teldatia.game.protobuf
     /// </summary>
     [global::ProtoBuf.ProtoMember(26048, IsRequired = false, Name=@"WuDouBuyChallengeRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public WuDouBuyChallengeRes WuDouBuyChallengeRes { get; set; }
+    public BuyChallengeRes WuDouBuyChallengeRes { get; set; }
 
     [global::ProtoBuf.ProtoMember(26049, IsRequired = false, Name=@"PVPSystemReport", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
@@ -354,5 +355,9 @@ namespace com.teldatia.game.protobuf
     [global::ProtoBuf.ProtoMember(33062, IsRequired = false, Name=@"ReceiveLoginPassRewardRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ReceiveLoginPassRewardRes ReceiveLoginPassRewardRes { get; set; }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }
