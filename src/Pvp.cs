@@ -976,4 +976,47 @@ namespace com.teldatia.game.protobuf
 
     }
 
+    /// <summary>
+    /// Request to buy extra challenge attempts; BuyChallengeRes is its reply. Its fields are not
+    /// declared here, so a peer's fields travel in it as extension data.
+    /// </summary>
+    [Serializable, ProtoContract(Name = "WuDouBuyChallenge")]
+    public class WuDouBuyChallenge : IExtensible
+    {
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+
+    }
+
+    /// <summary>
+    /// The PvP system report pair. Like WuDouBuyChallenge, they declare no fields here.
+    /// </summary>
+    [Serializable, ProtoContract(Name = "PVPSystemReport")]
+    public class PVPSystemReport : IExtensible
+    {
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+
+    }
+
+    [Serializable, ProtoContract(Name = "PVPSystemReportRes")]
+    public class PVPSystemReportRes : IExtensible
+    {
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+
+    }
+
 }
