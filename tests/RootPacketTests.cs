@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Reflection;
 using ProtoBuf;
@@ -36,6 +37,31 @@ namespace com.teldatia.game.protobuf.Tests
             Assert.NotNull(decoded.WuDouBuyChallengeRes.costList);
 
             Assert.Equal("", Wire.Encode(new RootPacket()));
+        }
+
+        [Fact]
+        public void EverySlotTravelsAloneOnItsOwnTag()
+        {
+            var slots = typeof(RootPacket).GetProperties()
+                .Where(p => p.GetCustomAttribute<ProtoMemberAttribute>() != null).ToList();
+            Assert.Equal(76, slots.Select(p => p.GetCustomAttribute<ProtoMemberAttribute>().Tag).Distinct().Count());
+            foreach (var slot in slots)
+            {
+                var packet = new RootPacket();
+                slot.SetValue(packet, Activator.CreateInstance(slot.PropertyType));
+
+                var key = "";
+                for (var k = (uint)slot.GetCustomAttribute<ProtoMemberAttribute>().Tag << 3 | 2; ; k >>= 7)
+                {
+                    if (k < 0x80) { key += k.ToString("X2"); break; }
+                    key += (k & 0x7F | 0x80).ToString("X2");
+                }
+                var bytes = Wire.Encode(packet);
+                Assert.StartsWith(key, bytes);
+
+                var decoded = Wire.Decode<RootPacket>(bytes);
+                Assert.Equal(new[] { slot }, slots.Where(p => p.GetValue(decoded) != null));
+            }
         }
     }
 }
