@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using ProtoBuf;
+using Xunit;
 
 namespace com.teldatia.game.protobuf.Tests
 {
@@ -18,7 +19,16 @@ namespace com.teldatia.game.protobuf.Tests
 
         public static T Decode<T>(string hex)
         {
-            return Serializer.Deserialize<T>(new MemoryStream(Convert.FromHexString(hex)));
+            return Serializer.Deserialize<T>(new MemoryStream(Convert.FromHexString(hex.Replace(" ", ""))));
+        }
+
+        /// <summary>
+        /// Asserts that the message encodes to exactly these bytes, then decodes them.
+        /// </summary>
+        public static T RoundTrip<T>(T message, string hex)
+        {
+            Assert.Equal(hex.Replace(" ", ""), Encode(message));
+            return Decode<T>(hex);
         }
     }
 }
