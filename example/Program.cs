@@ -21,17 +21,18 @@ else
 }
 
 byte[] bytes;
+RootPacket decoded;
 try
 {
     bytes = Convert.FromHexString(hex);
+    decoded = Serializer.Deserialize<RootPacket>(new MemoryStream(bytes));
 }
-catch (FormatException)
+catch (Exception)
 {
     Console.Error.WriteLine("usage: dotnet run --project example -- [RootPacket bytes in hex]");
     return 1;
 }
 
-var decoded = Serializer.Deserialize<RootPacket>(new MemoryStream(bytes));
 foreach (var slot in typeof(RootPacket).GetProperties())
 {
     var member = slot.GetCustomAttribute<ProtoMemberAttribute>();
