@@ -5,7 +5,7 @@ using ProtoBuf;
 namespace com.teldatia.game.protobuf
 {
 	/// <summary>
-	/// Reply listing ceremony quests; four required scalars must all be present or parsing throws.
+	/// Reply listing ceremony quests; four required scalars, each read as 0 when a peer leaves it out.
 	/// </summary>
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="CeremonyQuestRes")]
 	    public class CeremonyQuestRes : global::ProtoBuf.IExtensible

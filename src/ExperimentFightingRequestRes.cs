@@ -41,8 +41,8 @@ namespace com.teldatia.game.protobuf
 	        }
 	  
 	        /// <summary>
-	        /// Tag 2, required; a peer that omits it makes deserialization of the whole message
-	        /// throw.
+	        /// Tag 2, required; protobuf-net does not check it on read, so a peer that omits it
+	        /// leaves it 0.
 	        /// </summary>
 	        private int _fightToken;
 	        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"fightToken", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

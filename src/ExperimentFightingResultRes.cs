@@ -11,7 +11,7 @@ namespace com.teldatia.game.protobuf
 	    public class ExperimentFightingResultRes : global::ProtoBuf.IExtensible
 	    {
 	        /// <summary>
-	        /// Required, so a reply without it cannot be parsed.
+	        /// Required, so it is always written; a reply without it still parses, with 0 here.
 	        /// </summary>
 	        private int _errorCode;
 	        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

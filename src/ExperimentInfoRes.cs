@@ -5,8 +5,8 @@ using ProtoBuf;
 namespace com.teldatia.game.protobuf
 {
 	/// <summary>
-	/// Reply describing a trial stage's state; the required scalars must be present on the wire or
-	/// deserialization fails.
+	/// Reply describing a trial stage's state; the required scalars are always written, and one that
+	/// is missing on the wire reads back as 0.
 	/// </summary>
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="ExperimentInfoRes")]
 	    public class ExperimentInfoRes : global::ProtoBuf.IExtensible
@@ -56,7 +56,7 @@ namespace com.teldatia.game.protobuf
 	        }
 	  
 	        /// <summary>
-	        /// Required like tag 3; an old peer that omits it makes the whole message unreadable.
+	        /// Required like tag 3; an old peer that omits it leaves it 0 here.
 	        /// </summary>
 	        private int _role_mana;
 	        [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"role_mana", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -62,8 +62,8 @@ namespace com.teldatia.game.protobuf
 	            set { _isUnlock = value; }
 	        }
 	        /// <summary>
-	        /// Required, yet it starts null; serializing with it still null fails, so it must be
-	        /// set before sending.
+	        /// Required, yet it starts null; serializing with it still null writes no tag 7, so it
+	        /// must be set before sending.
 	        /// </summary>
 	        private CashItemClass _cashItemClz = null;
 	        [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"cashItemClz", DataFormat = global::ProtoBuf.DataFormat.Default)]

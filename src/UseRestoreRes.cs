@@ -4,7 +4,7 @@ using ProtoBuf;
 namespace com.teldatia.game.protobuf
 {
 	/// <summary>
-	/// Reply to UseRestore; both fields are required and always present after a successful parse.
+	/// Reply to UseRestore; both fields are required, so both are always written, even as 0.
 	/// </summary>
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="UseRestoreRes")]
 	    public class UseRestoreRes : global::ProtoBuf.IExtensible

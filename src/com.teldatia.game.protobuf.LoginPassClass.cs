@@ -39,8 +39,8 @@ namespace com.teldatia.game.protobuf
 		}
 	
 		/// <summary>
-		/// Required string; a null value cannot be serialized, so assign an empty string when there
-		/// is no banner.
+		/// Required string; a null value is left out of the bytes, so assign an empty string when
+		/// there is no banner.
 		/// </summary>
 		private string _bannerID;
 		[ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"bannerID", DataFormat = ProtoBuf.DataFormat.Default)]

@@ -23,7 +23,7 @@ namespace com.teldatia.game.protobuf
 		}
 
 		/// <summary>
-		/// Required string; protobuf-net cannot write a null here, so assign at least an empty
+		/// Required string; protobuf-net writes nothing for a null here, so assign at least an empty
 		/// string before serializing.
 		/// </summary>
 		private string _name;

@@ -13,8 +13,8 @@ namespace com.teldatia.game.protobuf
 		
 		private string _name;
 		/// <summary>
-		/// Required string; null cannot be serialized, so use an empty string for a group without a
-		/// name.
+		/// Required string; a null is left out of the bytes, so use an empty string for a group
+		/// without a name.
 		/// </summary>
 		[ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"name", DataFormat = ProtoBuf.DataFormat.Default)]
 		public string name
